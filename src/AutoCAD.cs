@@ -1,5 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using System.Security.Permissions;
 namespace AutoCAD
 {
@@ -400,6 +403,218 @@ namespace AutoCAD
 			this.m_BeginCommandDelegate = null;
 			this.m_EndSaveDelegate = null;
 			this.m_BeginSaveDelegate = null;
+		}
+	}
+	/// <summary>
+	/// Connects handlers to a document's events. Each handler gets a sink of its own, advised on the
+	/// document's connection point for _DAcadDocumentEvents, since a sink field holds one delegate.
+	/// </summary>
+	public sealed class _DAcadDocumentEvents_EventProvider : IDisposable
+	{
+		private readonly IConnectionPointContainer m_ConnectionPointContainer;
+		private IConnectionPoint m_ConnectionPoint;
+		private readonly List<_DAcadDocumentEvents_SinkHelper> m_aEventSinkHelpers = new List<_DAcadDocumentEvents_SinkHelper>();
+
+		public _DAcadDocumentEvents_EventProvider(object document)
+		{
+			m_ConnectionPointContainer = (IConnectionPointContainer)document;
+		}
+
+		private void AddHandler(Action<_DAcadDocumentEvents_SinkHelper> setHandler)
+		{
+			if (m_ConnectionPoint == null)
+			{
+				Guid iid = typeof(_DAcadDocumentEvents).GUID;
+				m_ConnectionPointContainer.FindConnectionPoint(ref iid, out m_ConnectionPoint);
+			}
+			_DAcadDocumentEvents_SinkHelper sink = new _DAcadDocumentEvents_SinkHelper();
+			m_ConnectionPoint.Advise(sink, out sink.m_dwCookie);
+			setHandler(sink);
+			m_aEventSinkHelpers.Add(sink);
+		}
+
+		private void RemoveHandler(Func<_DAcadDocumentEvents_SinkHelper, Delegate> getHandler, Delegate handler)
+		{
+			_DAcadDocumentEvents_SinkHelper sink = m_aEventSinkHelpers.Find(s => handler != null && handler.Equals(getHandler(s)));
+			if (sink == null)
+				return;
+			m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+			m_aEventSinkHelpers.Remove(sink);
+		}
+
+		public void Dispose()
+		{
+			foreach (_DAcadDocumentEvents_SinkHelper sink in m_aEventSinkHelpers)
+				m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+			m_aEventSinkHelpers.Clear();
+		}
+
+		public event _DAcadDocumentEvents_BeginDocCloseEventHandler BeginDocClose
+		{
+			add { AddHandler(s => s.m_BeginDocCloseDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginDocCloseDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginCloseEventHandler BeginClose
+		{
+			add { AddHandler(s => s.m_BeginCloseDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginCloseDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_WindowChangedEventHandler WindowChanged
+		{
+			add { AddHandler(s => s.m_WindowChangedDelegate = value); }
+			remove { RemoveHandler(s => s.m_WindowChangedDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_LayoutSwitchedEventHandler LayoutSwitched
+		{
+			add { AddHandler(s => s.m_LayoutSwitchedDelegate = value); }
+			remove { RemoveHandler(s => s.m_LayoutSwitchedDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_WindowMovedOrResizedEventHandler WindowMovedOrResized
+		{
+			add { AddHandler(s => s.m_WindowMovedOrResizedDelegate = value); }
+			remove { RemoveHandler(s => s.m_WindowMovedOrResizedDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_EndPlotEventHandler EndPlot
+		{
+			add { AddHandler(s => s.m_EndPlotDelegate = value); }
+			remove { RemoveHandler(s => s.m_EndPlotDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginPlotEventHandler BeginPlot
+		{
+			add { AddHandler(s => s.m_BeginPlotDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginPlotDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_ObjectModifiedEventHandler ObjectModified
+		{
+			add { AddHandler(s => s.m_ObjectModifiedDelegate = value); }
+			remove { RemoveHandler(s => s.m_ObjectModifiedDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_ObjectErasedEventHandler ObjectErased
+		{
+			add { AddHandler(s => s.m_ObjectErasedDelegate = value); }
+			remove { RemoveHandler(s => s.m_ObjectErasedDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_ObjectAddedEventHandler ObjectAdded
+		{
+			add { AddHandler(s => s.m_ObjectAddedDelegate = value); }
+			remove { RemoveHandler(s => s.m_ObjectAddedDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginDoubleClickEventHandler BeginDoubleClick
+		{
+			add { AddHandler(s => s.m_BeginDoubleClickDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginDoubleClickDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_EndShortcutMenuEventHandler EndShortcutMenu
+		{
+			add { AddHandler(s => s.m_EndShortcutMenuDelegate = value); }
+			remove { RemoveHandler(s => s.m_EndShortcutMenuDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginShortcutMenuOsnapEventHandler BeginShortcutMenuOsnap
+		{
+			add { AddHandler(s => s.m_BeginShortcutMenuOsnapDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginShortcutMenuOsnapDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginShortcutMenuGripEventHandler BeginShortcutMenuGrip
+		{
+			add { AddHandler(s => s.m_BeginShortcutMenuGripDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginShortcutMenuGripDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginShortcutMenuCommandEventHandler BeginShortcutMenuCommand
+		{
+			add { AddHandler(s => s.m_BeginShortcutMenuCommandDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginShortcutMenuCommandDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginShortcutMenuEditEventHandler BeginShortcutMenuEdit
+		{
+			add { AddHandler(s => s.m_BeginShortcutMenuEditDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginShortcutMenuEditDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginShortcutMenuDefaultEventHandler BeginShortcutMenuDefault
+		{
+			add { AddHandler(s => s.m_BeginShortcutMenuDefaultDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginShortcutMenuDefaultDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginRightClickEventHandler BeginRightClick
+		{
+			add { AddHandler(s => s.m_BeginRightClickDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginRightClickDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_DeactivateEventHandler Deactivate
+		{
+			add { AddHandler(s => s.m_DeactivateDelegate = value); }
+			remove { RemoveHandler(s => s.m_DeactivateDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_ActivateEventHandler Activate
+		{
+			add { AddHandler(s => s.m_ActivateDelegate = value); }
+			remove { RemoveHandler(s => s.m_ActivateDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_SelectionChangedEventHandler SelectionChanged
+		{
+			add { AddHandler(s => s.m_SelectionChangedDelegate = value); }
+			remove { RemoveHandler(s => s.m_SelectionChangedDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_LispCancelledEventHandler LispCancelled
+		{
+			add { AddHandler(s => s.m_LispCancelledDelegate = value); }
+			remove { RemoveHandler(s => s.m_LispCancelledDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_EndLispEventHandler EndLisp
+		{
+			add { AddHandler(s => s.m_EndLispDelegate = value); }
+			remove { RemoveHandler(s => s.m_EndLispDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginLispEventHandler BeginLisp
+		{
+			add { AddHandler(s => s.m_BeginLispDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginLispDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_EndCommandEventHandler EndCommand
+		{
+			add { AddHandler(s => s.m_EndCommandDelegate = value); }
+			remove { RemoveHandler(s => s.m_EndCommandDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginCommandEventHandler BeginCommand
+		{
+			add { AddHandler(s => s.m_BeginCommandDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginCommandDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_EndSaveEventHandler EndSave
+		{
+			add { AddHandler(s => s.m_EndSaveDelegate = value); }
+			remove { RemoveHandler(s => s.m_EndSaveDelegate, value); }
+		}
+
+		public event _DAcadDocumentEvents_BeginSaveEventHandler BeginSave
+		{
+			add { AddHandler(s => s.m_BeginSaveDelegate = value); }
+			remove { RemoveHandler(s => s.m_BeginSaveDelegate, value); }
 		}
 	}
 }
