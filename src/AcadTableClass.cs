@@ -521,13 +521,13 @@ namespace AutoCAD
         public virtual extern double GetTextHeight2([In] int nRow, [In] int nCol, [In] int nContent);
         [DispId(0x8e1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetTextHeight2([In] int nRow, [In] int nCol, [In] int nContent, [In] double Height);
-        [DispId(0x8de2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x8e2), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern double GetRotation([In] int nRow, [In] int nCol, [In] int nContent);
         [DispId(0x8e3), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetRotation([In] int nRow, [In] int nCol, [In] int nContent, [In] double Value);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x8e4)]
         public virtual extern bool GetAutoScale2([In] int nRow, [In] int nCol, [In] int nContent);
-        [DispId(0x8de5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x8e5), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void SetAutoScale2([In] int nRow, [In] int nCol, [In] int nContent, [In] bool bAutoFit);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x8e6)]
         public virtual extern double GetScale([In] int nRow, [In] int nCol, [In] int nContent);

@@ -173,7 +173,7 @@ namespace AutoCAD
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x26)]
-        public virtual extern void GetCellStyles([In, MarshalAs(UnmanagedType.Struct)] ref object cellStylesArray);
+        public virtual extern void GetCellStyles([In, Out, MarshalAs(UnmanagedType.Struct)] ref object cellStylesArray);
         /// <summary>
         /// The id is declared with the LONG_PTR alias but marshalled as a 32-bit int.
         /// </summary>
