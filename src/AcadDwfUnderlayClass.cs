@@ -45,12 +45,12 @@ namespace AutoCAD
         [global::System.Runtime.InteropServices.DispIdAttribute(1027)]
         public virtual extern void SetXData([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object XDataType, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object XDataValue);
         /// <summary>
-        /// TypeLibFunc 64 is FHidden. The member stays callable but is kept out of type-library
+        /// FHidden: the member stays callable but is kept out of type-library
         /// browsers. Delete, at DispId 1028, is the visible removal call.
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(1141)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         /// <summary>
         /// CenterPoint is a VARIANT, so a managed double[] is marshalled as a SAFEARRAY of doubles.
@@ -174,17 +174,17 @@ namespace AutoCAD
         /// </summary>
         extern string AutoCAD.IAcadDwfUnderlay.Handle
         {
-            // TypeLibFunc 1024 is FNonBrowsable. The property is still readable but not listed in
+            // FNonBrowsable: the property is still readable but not listed in
             // property browsers.
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
         extern string AutoCAD.IAcadDwfUnderlay.ObjectName
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -206,7 +206,7 @@ namespace AutoCAD
         extern int AutoCAD.IAcadDwfUnderlay.ObjectID
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: global::System.Runtime.InteropServices.ComAliasNameAttribute("AutoCAD.LONG_PTR")]
             get;
         }
@@ -216,18 +216,18 @@ namespace AutoCAD
         extern object AutoCAD.IAcadDwfUnderlay.Application
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         /// <summary>
-        /// 1088 is 1024 plus 64, meaning FNonBrowsable together with FHidden. The property is both
+        /// FNonBrowsable together with FHidden: the property is both
         /// hidden and non-browsable.
         /// </summary>
         extern AutoCAD.AcadDatabase AutoCAD.IAcadDwfUnderlay.Database
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
             get;
         }
@@ -238,7 +238,7 @@ namespace AutoCAD
         extern bool AutoCAD.IAcadDwfUnderlay.HasExtensionDictionary
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -248,19 +248,19 @@ namespace AutoCAD
         extern int AutoCAD.IAcadDwfUnderlay.OwnerID
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: global::System.Runtime.InteropServices.ComAliasNameAttribute("AutoCAD.LONG_PTR")]
             get;
         }
         extern object AutoCAD.IAcadDwfUnderlay.Document
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
             get;
         }
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         extern void AutoCAD.IAcadDwfUnderlay.Erase();
         /// <summary>
         /// TrueColor exchanges an AcadAcCmColor interface in both directions. A colour read here is
@@ -322,10 +322,10 @@ namespace AutoCAD
         extern bool AutoCAD.IAcadDwfUnderlay.Visible
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             get;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1024)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             set;
         }
@@ -414,7 +414,7 @@ namespace AutoCAD
         extern string AutoCAD.IAcadDwfUnderlay.EntityName
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
             get;
         }
@@ -425,7 +425,7 @@ namespace AutoCAD
         extern int AutoCAD.IAcadDwfUnderlay.EntityType
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(1088)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | global::System.Runtime.InteropServices.TypeLibFuncFlags.FNonBrowsable)]
             get;
         }
         /// <summary>
@@ -436,11 +436,11 @@ namespace AutoCAD
         extern AutoCAD.ACAD_COLOR AutoCAD.IAcadDwfUnderlay.color
         {
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [return: global::System.Runtime.InteropServices.ComAliasNameAttribute("AutoCAD.ACAD_COLOR")]
             get;
             [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+            [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
             [param: global::System.Runtime.InteropServices.InAttribute()]
             [param: global::System.Runtime.InteropServices.ComAliasNameAttribute("AutoCAD.ACAD_COLOR")]
             set;

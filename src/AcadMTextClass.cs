@@ -11,7 +11,7 @@ namespace AutoCAD
 	/// different member.
 	/// </summary>
 	[ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("B992851C-8FFD-4C8A-81F2-B410369970AA")]
 	[ComImport()]
 	public class AcadMTextClass : AutoCAD.IAcadMText, AutoCAD.AcadMText, AutoCAD.IAcadObjectEvents_Event
@@ -42,10 +42,10 @@ namespace AutoCAD
 		public  extern virtual AcadDictionary GetExtensionDictionary();
 
 		/// <summary>
-		/// TypeLibFunc 0x40 marks this member hidden in the type library, so browsers do not list
+		/// FHidden marks this member hidden in the type library, so browsers do not list
 		/// it, yet it stays callable.
 		/// </summary>
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1141)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public  extern virtual void Erase();

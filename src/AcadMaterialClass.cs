@@ -10,7 +10,7 @@ namespace AutoCAD
 	/// host through its DispId.
 	/// </summary>
 	[ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("79D75C1D-5BB5-4A6E-8553-60F18393E0C7")]
 	[ComImport()]
 	public class AcadMaterialClass : AutoCAD.IAcadMaterial, AutoCAD.AcadMaterial, AutoCAD.IAcadObjectEvents_Event
@@ -36,10 +36,10 @@ namespace AutoCAD
 		public  extern virtual AcadDictionary GetExtensionDictionary();
 
 		/// <summary>
-		/// Hidden in the type library by TypeLibFunc 0x40, yet still callable.
+		/// Hidden in the type library by FHidden, yet still callable.
 		/// </summary>
 		[DispId(1141)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public  extern virtual void Erase();
 	}

@@ -14,7 +14,7 @@ namespace AutoCAD
 	[DefaultMember("Item")]
 	[ComSourceInterfaces("AutoCAD.IAcadObjectEvents\0\0")]
 	[Guid("B54A1EB0-28A6-43AE-A45B-BE3DFB94E91B")]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class AcadMaterialsClass : AutoCAD.IAcadMaterials, AutoCAD.AcadMaterials, AutoCAD.IAcadObjectEvents_Event, System.Collections.IEnumerable
 	{
@@ -36,7 +36,7 @@ namespace AutoCAD
 		public  extern virtual AcadDictionary GetExtensionDictionary();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)0x40)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1141)]
 		public  extern virtual void Erase();
 
@@ -56,7 +56,7 @@ namespace AutoCAD
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[TypeLibFunc((short)0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		public  extern virtual IEnumerator GetEnumerator();
 
 		/// <summary>

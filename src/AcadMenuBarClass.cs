@@ -13,7 +13,7 @@ namespace AutoCAD
 	/// </summary>
 	[DefaultMember("Item")]
 	[Guid("15E407B0-0BFE-46A1-AF12-634B4E04E3E6")]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class AcadMenuBarClass : AutoCAD.IAcadMenuBar, AutoCAD.AcadMenuBar, System.Collections.IEnumerable
 	{
@@ -30,7 +30,7 @@ namespace AutoCAD
 		/// </summary>
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-		[TypeLibFunc((short)0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public  extern virtual IEnumerator GetEnumerator();
 	}

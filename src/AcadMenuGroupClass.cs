@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 namespace AutoCAD
 {
 	[Guid("980EE9D6-3595-4ED6-B55C-4153B80ECA58")]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class AcadMenuGroupClass : AutoCAD.IAcadMenuGroup, AutoCAD.AcadMenuGroup
 	{

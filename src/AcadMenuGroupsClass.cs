@@ -12,7 +12,7 @@ namespace AutoCAD
 	/// </summary>
 	[DefaultMember("Item")]
 	[Guid("CC045948-7275-4707-83D3-7CD156DAE4F1")]
-	[ClassInterface((short)0)]
+	[ClassInterface(ClassInterfaceType.None)]
 	[ComImport()]
 	public class AcadMenuGroupsClass : AutoCAD.IAcadMenuGroups, AutoCAD.AcadMenuGroups, System.Collections.IEnumerable
 	{
@@ -26,7 +26,7 @@ namespace AutoCAD
 		/// </summary>
 		[DispId(-4)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc((short)0x41)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		public  extern virtual IEnumerator GetEnumerator();
 

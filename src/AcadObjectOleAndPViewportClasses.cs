@@ -45,10 +45,10 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// TypeLibFunc 0x40 is the hidden flag. Erase stays callable but is hidden from
+        /// FHidden: Erase stays callable but is hidden from
         /// type-library browsers.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x465)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Erase();
@@ -82,7 +82,7 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         [DispId(0x465)]
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Erase();
         /// <summary>
@@ -193,9 +193,9 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// Hidden from browsers by the 0x40 flag, as in the other classes.
+        /// Hidden from browsers by the FHidden flag, as in the other classes.
         /// </summary>
-        [TypeLibFunc(0x40)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0x465)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Erase();

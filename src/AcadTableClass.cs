@@ -34,10 +34,10 @@ namespace AutoCAD
         [DispId(0x409), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// The TypeLibFunc flag 0x40 is FHidden. The member is hidden from browsers but can still
+        /// FHidden: the member is hidden from browsers but can still
         /// be called.
         /// </summary>
-        [DispId(0x475), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Erase();
         /// <summary>
         /// CenterPoint crosses as a VARIANT, so pass the coordinates as an array inside an object.

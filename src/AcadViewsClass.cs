@@ -48,12 +48,12 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// TypeLibFunc 64 hides Erase from type library browsers; it stays callable and keeps its
+        /// FHidden hides Erase from type library browsers; it stays callable and keeps its
         /// slot.
         /// </summary>
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         /// <summary>
         /// DispId 0 marks this as the default member, which is why the class carries
@@ -70,7 +70,7 @@ namespace AutoCAD
         /// </summary>
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)65)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         /// <summary>

@@ -39,11 +39,11 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// TypeLibFunc 64 hides Erase from browsers but leaves it callable.
+        /// FHidden hides Erase from browsers but leaves it callable.
         /// </summary>
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         /// <summary>
         /// Members are declared extern with InternalCall, so the runtime forwards each call to the

@@ -41,11 +41,11 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// Hidden from type library browsers by TypeLibFunc 64, still callable.
+        /// Hidden from type library browsers by FHidden, still callable.
         /// </summary>
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         /// <summary>
         /// DispIds 2 and 3 belong to the record interface, apart from the shared object range near

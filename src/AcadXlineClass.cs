@@ -41,7 +41,7 @@ namespace AutoCAD
         public virtual extern AcadDictionary GetExtensionDictionary();
         [DispId(1141)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc((short)64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void Erase();
         /// <summary>
         /// Count, fill angle and centre go to the COM side as given; the result VARIANT holds the

@@ -9,7 +9,7 @@ namespace AutoCAD
     /// values, so each DispId must match the type library; reordering or renaming members here does
     /// not change which call runs.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("A80F25D9-8B74-4590-AD1F-4B07F53CDD31")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("A80F25D9-8B74-4590-AD1F-4B07F53CDD31")]
     public interface IAcadAttribute : IAcadEntity
     {
         /// <summary>
@@ -30,10 +30,10 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// TypeLibFunc 0x40 marks this member as hidden in the type library, so it does not show in
+        /// FHidden marks this member as hidden in the type library, so it does not show in
         /// browsers, yet it stays callable through DispId 0x475.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x475), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void Erase();
         /// <summary>
         /// The result is a variant holding the new entities, which the caller unpacks before use.

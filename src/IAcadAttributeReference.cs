@@ -9,7 +9,7 @@ namespace AutoCAD
     /// by DispId, and the shared entity members use the same DispIds as the attribute definition
     /// interface.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("ECE41E3E-9EE1-4D41-8809-7AC862E5D496")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("ECE41E3E-9EE1-4D41-8809-7AC862E5D496")]
     public interface IAcadAttributeReference : IAcadEntity
     {
         /// <summary>
@@ -26,10 +26,10 @@ namespace AutoCAD
         [return: MarshalAs(UnmanagedType.Interface)]
         AcadDictionary GetExtensionDictionary();
         /// <summary>
-        /// Hidden in the type library through TypeLibFunc 0x40, but still reachable through DispId
+        /// Hidden in the type library through FHidden, but still reachable through DispId
         /// 0x475.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(0x475)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x475)]
         void Erase();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x505)]
         [return: MarshalAs(UnmanagedType.Struct)]

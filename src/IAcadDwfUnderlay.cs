@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace AutoCAD
 {
 	/// <summary>
-	/// Flags 4160 mark the interface as dual and dispatchable, so callers can bind early through
+	/// The flags mark the interface as dual and dispatchable, so callers can bind early through
 	/// the vtable or late through IDispatch by these DispIds. Declaration order defines the vtable
 	/// slot order, so moving, adding or removing a member shifts every later slot and breaks
 	/// early-bound calls.
 	/// </summary>
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[Guid("F3378F90-F156-4ED7-AF7E-38AFE294941E")]
 	[ComImport]
 	public interface IAcadDwfUnderlay : IAcadUnderlay
@@ -26,7 +26,7 @@ namespace AutoCAD
 			// object.
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1024)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
@@ -36,7 +36,7 @@ namespace AutoCAD
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1025)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
@@ -69,7 +69,7 @@ namespace AutoCAD
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1029)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: ComAliasName("AutoCAD.LONG_PTR")]
 			get;
 		}
@@ -79,7 +79,7 @@ namespace AutoCAD
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1030)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			get;
 		}
@@ -87,11 +87,11 @@ namespace AutoCAD
 		[DispId(1031)]
 		AcadDatabase Database
 		{
-			// TypeLibFunc 1088 combines hidden and non-browsable, so object browsers do not list
+			// Hidden and non-browsable, so object browsers do not list
 			// this getter, though it can still be called.
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1031)]
-			[TypeLibFunc(1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.Interface)]
 			get;
 		}
@@ -101,7 +101,7 @@ namespace AutoCAD
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1032)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			get;
 		}
 
@@ -116,7 +116,7 @@ namespace AutoCAD
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1034)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: ComAliasName("AutoCAD.LONG_PTR")]
 			get;
 		}
@@ -126,18 +126,18 @@ namespace AutoCAD
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1035)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.IDispatch)]
 			get;
 		}
 
 		/// <summary>
-		/// TypeLibFunc 64 hides this method from browsers; Delete is the listed way to remove the
+		/// FHidden hides this method from browsers; Delete is the listed way to remove the
 		/// entity.
 		/// </summary>
 		[DispId(1141)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void Erase();
 
 		/// <summary>
@@ -205,11 +205,11 @@ namespace AutoCAD
 		bool Visible
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(1284)]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1024)]
+			[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(1284)]
 			[param: In]
 			set;
@@ -352,7 +352,7 @@ namespace AutoCAD
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1397)]
-			[TypeLibFunc(1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[return: MarshalAs(UnmanagedType.BStr)]
 			get;
 		}
@@ -361,7 +361,7 @@ namespace AutoCAD
 		int EntityType
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(1398)]
 			get;
 		}
@@ -376,11 +376,11 @@ namespace AutoCAD
 		{
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			[DispId(1280)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[return: ComAliasName("AutoCAD.ACAD_COLOR")]
 			get;
 			[MethodImpl(MethodImplOptions.InternalCall)]
-			[TypeLibFunc(64)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 			[DispId(1280)]
 			[param: In]
 			[param: ComAliasName("AutoCAD.ACAD_COLOR")]

@@ -4,12 +4,12 @@ using System.Runtime.InteropServices;
 namespace AutoCAD
 {
   /// <summary>
-  /// COM import of a dispatch-capable interface (TypeLibType 4160 combines the Dispatchable and
-  /// OleAutomation flags). Member order and DispIds must match the type library exactly; reordering
+  /// COM import of a dispatch-capable interface (its type flags combine Dual and
+  /// Dispatchable). Member order and DispIds must match the type library exactly; reordering
   /// or inserting members breaks the vtable layout seen by the native side.
   /// </summary>
   [ComImport]
-  [TypeLibType(4160)]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
   [Guid("F3909D88-1A15-432C-B540-A8FAEF45C3C3")]
   public interface IAcadSectionTypeSettings
   {

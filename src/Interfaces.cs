@@ -8,7 +8,7 @@ namespace AutoCAD
 	public interface IAcadEntity
 	{
 		[DispId(1141)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		void Erase();
 
 		[DispId(1286)]
@@ -19,7 +19,7 @@ namespace AutoCAD
 	public interface IAcadSubEntity
 	{
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		void OnModified();
 	}
 

@@ -5,13 +5,13 @@ using System.Runtime.InteropServices;
 namespace AutoCAD
 {
 	/// <summary>
-	/// Dual, dispatchable interface (4160 is FDual plus FDispatchable). A ComImport interface does
+	/// Dual, dispatchable interface. A ComImport interface does
 	/// not carry its base interface's slots, so every member is redeclared here in vtable order.
 	/// Reordering, inserting or removing a member shifts every later slot and calls the wrong
 	/// native method.
 	/// </summary>
 	[Guid("93FCF014-9C63-4E89-BF16-255133B2BE4E")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IAcadSortentsTable : IAcadObject
 	{
@@ -38,11 +38,11 @@ namespace AutoCAD
 		AcadDictionary GetExtensionDictionary();
 
 		/// <summary>
-		/// TypeLibFunc 64 marks the member hidden. It still occupies a vtable slot, so it must stay
+		/// FHidden marks the member hidden. It still occupies a vtable slot, so it must stay
 		/// in place even if nothing calls it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1141)]
 		void Erase();
 
@@ -100,7 +100,7 @@ namespace AutoCAD
 	/// the entity members (DispIds 1285 to 1298), then the spline members (DispIds 14 to 25).
 	/// </summary>
 	[Guid("B2951BBB-680B-4F0C-8BB4-4DB4616A6C37")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IAcadSpline : IAcadEntity
 	{
@@ -122,7 +122,7 @@ namespace AutoCAD
 		AcadDictionary GetExtensionDictionary();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1141)]
 		void Erase();
 
@@ -271,7 +271,7 @@ namespace AutoCAD
 	/// members of its own.
 	/// </summary>
 	[Guid("E9F174FD-0F06-4B43-A5EB-9E53A38D621B")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IAcadSubDMesh : IAcadEntity
 	{
@@ -298,7 +298,7 @@ namespace AutoCAD
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1141)]
-		[TypeLibFunc(64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		new void Erase();
 
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -372,21 +372,21 @@ namespace AutoCAD
 	/// the first vtable slot of the derived interface.
 	/// </summary>
 	[Guid("80F569F2-3DA4-4CAE-A534-095B2C124C19")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IAcadSubDMeshEdge : IAcadSubEntity
 	{
 		/// <summary>
-		/// TypeLibFunc 1024 marks the member non-browsable. DispId 1024 must match the base
+		/// FNonBrowsable marks the member non-browsable. DispId 1024 must match the base
 		/// declaration for late binding to reach the same method.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		[DispId(1024)]
 		new void OnModified();
 	}
 	[Guid("97ABFFA3-29D4-4BF1-B7E6-6591E1D33B26")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IAcadSubDMeshFace : IAcadSubEntity
 	{
@@ -396,11 +396,11 @@ namespace AutoCAD
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 	[Guid("8595E995-0B9E-42E0-B554-1E85F50777FE")]
-	[TypeLibType(4160)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface IAcadSubDMeshVertex : IAcadSubEntity
 	{
@@ -410,7 +410,7 @@ namespace AutoCAD
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1024)]
-		[TypeLibFunc(1024)]
+		[TypeLibFunc(TypeLibFuncFlags.FNonBrowsable)]
 		new void OnModified();
 	}
 }
