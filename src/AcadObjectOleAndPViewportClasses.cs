@@ -2,7 +2,6 @@ namespace AutoCAD
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-    using System.Security;
 
     /// <summary>
     /// Imported COM class with no managed bodies: every extern method below is forwarded by the

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
-using System.Security.Permissions;
 namespace AutoCAD
 {
 	public delegate void _DAcadDocumentEvents_BeginDocCloseEventHandler(ref bool A_1);
