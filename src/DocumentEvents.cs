@@ -87,7 +87,6 @@ namespace AutoCAD
 			if (m_BeginDocCloseDelegate != null)
 			{
 				m_BeginDocCloseDelegate(ref A_1);
-				return ;
 			}
 		}
 
@@ -96,7 +95,6 @@ namespace AutoCAD
 			if (m_BeginCloseDelegate != null)
 			{
 				m_BeginCloseDelegate();
-				return ;
 			}
 		}
 
@@ -105,7 +103,6 @@ namespace AutoCAD
 			if (m_WindowChangedDelegate != null)
 			{
 				m_WindowChangedDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -114,7 +111,6 @@ namespace AutoCAD
 			if (m_LayoutSwitchedDelegate != null)
 			{
 				m_LayoutSwitchedDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -127,7 +123,6 @@ namespace AutoCAD
 			if (m_WindowMovedOrResizedDelegate != null)
 			{
 				m_WindowMovedOrResizedDelegate(A_1, A_2);
-				return ;
 			}
 		}
 
@@ -136,7 +131,6 @@ namespace AutoCAD
 			if (m_EndPlotDelegate != null)
 			{
 				m_EndPlotDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -145,7 +139,6 @@ namespace AutoCAD
 			if (m_BeginPlotDelegate != null)
 			{
 				m_BeginPlotDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -154,7 +147,6 @@ namespace AutoCAD
 			if (m_ObjectModifiedDelegate != null)
 			{
 				m_ObjectModifiedDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -166,7 +158,6 @@ namespace AutoCAD
 			if (m_ObjectErasedDelegate != null)
 			{
 				m_ObjectErasedDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -175,7 +166,6 @@ namespace AutoCAD
 			if (m_ObjectAddedDelegate != null)
 			{
 				m_ObjectAddedDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -184,7 +174,6 @@ namespace AutoCAD
 			if (m_BeginDoubleClickDelegate != null)
 			{
 				m_BeginDoubleClickDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -198,7 +187,6 @@ namespace AutoCAD
 			if (m_EndShortcutMenuDelegate != null)
 			{
 				m_EndShortcutMenuDelegate(out A_1);
-				return ;
 			}
 		}
 
@@ -211,7 +199,6 @@ namespace AutoCAD
 			if (m_BeginShortcutMenuOsnapDelegate != null)
 			{
 				m_BeginShortcutMenuOsnapDelegate(out A_1);
-				return ;
 			}
 		}
 
@@ -224,7 +211,6 @@ namespace AutoCAD
 			if (m_BeginShortcutMenuGripDelegate != null)
 			{
 				m_BeginShortcutMenuGripDelegate(out A_1);
-				return ;
 			}
 		}
 
@@ -237,7 +223,6 @@ namespace AutoCAD
 			if (m_BeginShortcutMenuCommandDelegate != null)
 			{
 				m_BeginShortcutMenuCommandDelegate(out A_1, A_2);
-				return ;
 			}
 		}
 
@@ -250,7 +235,6 @@ namespace AutoCAD
 			if (m_BeginShortcutMenuEditDelegate != null)
 			{
 				m_BeginShortcutMenuEditDelegate(out A_1, out A_2);
-				return ;
 			}
 		}
 
@@ -263,7 +247,6 @@ namespace AutoCAD
 			if (m_BeginShortcutMenuDefaultDelegate != null)
 			{
 				m_BeginShortcutMenuDefaultDelegate(out A_1);
-				return ;
 			}
 		}
 
@@ -272,7 +255,6 @@ namespace AutoCAD
 			if (m_BeginRightClickDelegate != null)
 			{
 				m_BeginRightClickDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -281,7 +263,6 @@ namespace AutoCAD
 			if (m_DeactivateDelegate != null)
 			{
 				m_DeactivateDelegate();
-				return ;
 			}
 		}
 
@@ -290,7 +271,6 @@ namespace AutoCAD
 			if (m_ActivateDelegate != null)
 			{
 				m_ActivateDelegate();
-				return ;
 			}
 		}
 
@@ -299,7 +279,6 @@ namespace AutoCAD
 			if (m_SelectionChangedDelegate != null)
 			{
 				m_SelectionChangedDelegate();
-				return ;
 			}
 		}
 
@@ -308,7 +287,6 @@ namespace AutoCAD
 			if (m_LispCancelledDelegate != null)
 			{
 				m_LispCancelledDelegate();
-				return ;
 			}
 		}
 
@@ -317,7 +295,6 @@ namespace AutoCAD
 			if (m_EndLispDelegate != null)
 			{
 				m_EndLispDelegate();
-				return ;
 			}
 		}
 
@@ -326,7 +303,6 @@ namespace AutoCAD
 			if (m_BeginLispDelegate != null)
 			{
 				m_BeginLispDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -335,7 +311,6 @@ namespace AutoCAD
 			if (m_EndCommandDelegate != null)
 			{
 				m_EndCommandDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -344,7 +319,6 @@ namespace AutoCAD
 			if (m_BeginCommandDelegate != null)
 			{
 				m_BeginCommandDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -353,7 +327,6 @@ namespace AutoCAD
 			if (m_EndSaveDelegate != null)
 			{
 				m_EndSaveDelegate(A_1);
-				return ;
 			}
 		}
 
@@ -362,7 +335,6 @@ namespace AutoCAD
 			if (m_BeginSaveDelegate != null)
 			{
 				m_BeginSaveDelegate(A_1);
-				return ;
 			}
 		}
 
